@@ -1,0 +1,395 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+
+using XmlSources.Classes.Bases.Interfaces;
+using System.Reflection;
+using XmlSources.Classes.Infraestructure;
+using System.IO;
+
+namespace XmlSources.Classes.Bases
+{
+
+    /// <summary>
+    /// Flags allow combinations such as Producao | NFCe = 10.
+    /// </summary>
+    [Flags]
+    public enum TipoEmissao
+    {
+        Default     = 0,
+        Homologacao = 1,
+        Producao    = 2,
+        NFe         = 4,
+        NFCe        = 8
+    }
+    public abstract class GenericXmlClass : IXmlClass
+    {
+        protected const bool PRESERVE_WHITESPACE = false;  
+        private IXmlClass[] chainClassCollection;
+        /// <summary>
+        /// The setter marks every assigned class as non-root, which changes how GetDocument
+        /// serializes it; assigning null throws from Select.
+        /// </summary>
+        protected virtual IXmlClass[] ChainClassCollection
+        {
+            get
+            {
+                return chainClassCollection;
+            }
+            set
+            {
+                chainClassCollection = value
+                  .Select(xmlClass => { ((GenericXmlClass)xmlClass).RootClass = false; return xmlClass; })
+                  .ToArray();     
+            }
+        }
+   
+
+        protected GenericXmlClass()
+        {
+        }
+
+
+
+        /// <summary>
+        /// Hook applied to the serialized text before it is loaded or signed; the default returns
+        /// it unchanged.
+        /// </summary>
+        protected virtual string Replace(string entrada)
+        {
+            return entrada;
+        }
+        protected X509Certificate2 Certificado { get; set; }
+        /// <summary>
+        /// Each read re-runs Assinar and then serializes again, so signing side effects happen on
+        /// every access.
+        /// </summary>
+        public virtual XmlDocument XmlDocumentAssinado
+        {
+            get
+            {
+                Assinar(this);
+                return XmlDocument;
+            }
+        }
+
+        
+        private static System.Xml.XmlWriterSettings xmlWriterSettings => new System.Xml.XmlWriterSettings() { Indent = true, OmitXmlDeclaration = true };
+
+        private bool RootClass { get; set; } = true;
+
+ 
+
+        /// <summary>
+        /// With true, the writer indents and omits the declaration; with false, the writer uses
+        /// default settings.
+        /// </summary>
+        private readonly Dictionary<bool, System.Xml.XmlWriterSettings> dicSettings = new Dictionary<bool, System.Xml.XmlWriterSettings>() { { true, xmlWriterSettings }, { false, null } };
+
+        private XmlDocument   GetDocument(bool withSettings)
+        {
+             
+            Type typeThis = GetType();
+            XmlSerializer xszwithSME = new XmlSerializer(typeThis);
+            // Adds to a shared static namespace set on every call, so the default namespace comes
+            // from whichever type serialized last.
+            defaultNamespace.Add("", ((System.Xml.Serialization.XmlTypeAttribute)System.Linq.Enumerable.FirstOrDefault(typeThis.GetCustomAttributes(true).Where(x => x is System.Xml.Serialization.XmlTypeAttribute)))?.Namespace);
+
+            string      xmlAsString;
+            StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
+            // Indentation, no declaration and empty namespaces apply only to non-root classes
+            // asked with settings; roots always use the defaults.
+            bool withSettings_and_IsNotRoolClass = ( (!RootClass) && withSettings);
+            XmlWriter w = System.Xml.XmlWriter.Create(varSW, dicSettings[withSettings_and_IsNotRoolClass]);
+            xszwithSME.Serialize(w, this, dicNamespace[withSettings_and_IsNotRoolClass]);
+            xmlAsString    = varSW.ToString();
+
+            var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
+
+            _XmlDocument.LoadXml(Replace(xmlAsString.ToString()));
+            return _XmlDocument;
+
+        }
+        
+
+        // APLICA UM SAVE SEM A TAG <?XML version="1.0" encoding="utf-8"?>
+        protected System.Xml.XmlDocument XmlDocument_WithoutDeclarationXml 
+        => GetDocument(true);
+
+        public virtual System.Xml.XmlDocument XmlDocument
+        => GetDocument(false);
+
+       
+        /// <summary>
+        /// Undoes escaping of angle brackets, so text content holding markup comes out as raw tags.
+        /// </summary>
+        public virtual string Xml             => XmlDocument.OuterXml      .Replace("&lt;", "<").Replace("&gt;", ">");
+        public virtual byte[] ByteXML         => Encoding.UTF8.GetBytes(Xml);
+
+        public  virtual string XmlIdentado
+        {
+            get
+            {
+                StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
+
+                XmlWriterSettings settings = new XmlWriterSettings
+                { 
+                    Indent            = true
+                  , IndentChars       = "  "
+                  , NewLineChars      = "\r\n"
+                  , NewLineHandling   = NewLineHandling.Replace
+                };
+
+                using (XmlWriter writer = XmlWriter.Create(varSW, settings))
+                {
+                    XmlDocument.Save(writer);
+                }
+
+                return varSW.ToString().Replace("&lt;", "<").Replace("&gt;", ">");
+            }
+        }
+        
+        protected string  Xml_WithoutDeclarationXml 
+        => XmlDocument_WithoutDeclarationXml  .OuterXml .Replace("&lt;", "<").Replace("&gt;", ">");
+        public virtual string XmlAssinado          
+        => XmlDocumentAssinado                .OuterXml .Replace("&lt;", "<").Replace("&gt;", ">");
+
+        [XmlIgnore]
+        public string XmlOriginal { get; set; } = string.Empty;
+        /// <summary>
+        /// Re-signs the text loaded from XML rather than the current object state, then appends the
+        /// Signature to the root element; needs a certificate set first.
+        /// </summary>
+        public virtual string XmlOriginalAssinado
+        {
+            get
+            {
+
+
+                string digestMethod = "http://www.w3.org/2000/09/xmldsig#sha1";
+                string signatureMethod = "http://www.w3.org/2000/09/xmldsig#rsa-sha1";
+
+                var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
+
+                _XmlDocument.LoadXml(XmlOriginal);
+
+                var signedXml = new SignedXml(_XmlDocument) { SigningKey = Certificado.PrivateKey };
+
+                signedXml.SignedInfo.SignatureMethod = signatureMethod;
+                var activeclass = ChainClassCollection?.FirstOrDefault();
+                var tagRefId    = activeclass
+                                ?.GetType()
+                                ?.GetProperty("Id")
+                                ?.GetValue(activeclass)
+                                ?.ToString();
+
+                // Without a chain class or Id, the URI stays null and the reference has no target.
+                if (!string.IsNullOrWhiteSpace(tagRefId))
+                    tagRefId = "#" + tagRefId;
+
+                var reference = new Reference()
+                {
+                    Uri = tagRefId, DigestMethod = digestMethod,
+                };
+
+                var signChild = new XmlDsigEnvelopedSignatureTransform();
+                reference.AddTransform(signChild);
+
+                var c14nTransformChild = new XmlDsigC14NTransform();
+                reference.AddTransform(c14nTransformChild);
+
+
+
+                // ADICIONA UMA REFERENCIA A ASSINATURA... QUE SERA ASSINADA.
+                signedXml.AddReference(reference);
+
+                var keyInfo = new KeyInfo();
+                keyInfo.AddClause(new KeyInfoX509Data(Certificado));
+                signedXml.KeyInfo = keyInfo;
+                
+                 
+                signedXml.ComputeSignature();
+
+                // CAPTURANDO O XML ASSINADO...
+                var xmlElement = signedXml.GetXml();
+
+
+                _XmlDocument.DocumentElement.AppendChild(_XmlDocument.ImportNode(xmlElement, true));
+ 
+                return _XmlDocument.OuterXml;
+
+
+            }
+        }
+
+
+
+
+
+
+        protected string xmlAssinado { get; set; }
+
+
+
+
+
+        /// <summary>
+        /// Loads the document, then clears Signature properties through RemoverAssinatura so it can
+        /// be re-signed.
+        /// </summary>
+        public static TXmlClass BuildThroughXmlIgnoreSignature<TXmlClass>(string xml) where TXmlClass : IXmlClass
+         => (TXmlClass)BuildThroughXml<TXmlClass>(xml).RemoverAssinatura();
+
+
+        public static T BuildThroughXml<T>(string xml)where T : IXmlClass
+        {
+            using (TextReader tr = new StringReader(xml))
+            {
+                var serializer = new XmlSerializer(typeof(T));
+       
+                var objectDes = (T)serializer.Deserialize(tr);
+
+
+                // Kept so XmlOriginalAssinado can sign the exact text received.
+                objectDes.XmlOriginal = xml;
+
+                return objectDes; 
+            }
+        }
+
+
+
+        public static TXmlClass BuildThroughFileIgnoreSignature<TXmlClass>(string filePath) where TXmlClass : IXmlClass
+            => (TXmlClass)BuildThroughFile<TXmlClass>(filePath).RemoverAssinatura();
+
+        public static TXmlClass BuildThroughFile<TXmlClass>(string filePath) where TXmlClass: IXmlClass
+        {
+            // Reformats through LINQ to XML, so XmlOriginal is the reformatted text, not the file
+            // bytes.
+            var xDoc = System.Xml.Linq.XDocument.Load(filePath);
+            var xml = xDoc.ToString();
+
+            return BuildThroughXml<TXmlClass>(xml);
+        }
+        
+        
+        
+       /// <summary>
+       /// The exception's parameter name receives the argument value, which is null or empty here.
+       /// </summary>
+       public void SaveXmlOnFile(string filePath, string fileName)
+        {
+            if (string.IsNullOrEmpty(filePath))
+                throw new ArgumentNullException(filePath);
+
+            if (string.IsNullOrEmpty(fileName))
+                throw new ArgumentNullException(fileName);
+
+            SaveOnFile(filePath, fileName);
+        }
+        /// <summary>
+        /// Overwrites any existing file with Xml, which is unsigned unless a Signature property was
+        /// set.
+        /// </summary>
+        public void SaveXmlOnFile(string fileFullName)
+        {
+            if (File.Exists(fileFullName))
+                File.Delete(fileFullName);
+
+            File.WriteAllText(fileFullName, Xml);
+        }
+
+        private void SaveOnFile(string filePath, string fileName)
+        {
+            if (string.IsNullOrEmpty(filePath))
+                throw new ArgumentNullException(filePath);
+
+            if (string.IsNullOrEmpty(fileName))
+                throw new ArgumentNullException(fileName);
+
+            // Any extension given is replaced, e.g. "nota.txt" becomes "nota.xml".
+            fileName = Path.GetFileNameWithoutExtension(fileName) + ".xml";
+            var fileNameWithFilepath = Path.Combine(filePath, fileName);
+
+
+            if (!Directory.Exists(filePath))
+                Directory.CreateDirectory(filePath);
+
+            SaveXmlOnFile(fileNameWithFilepath);
+        }
+
+        /// <summary>
+        /// Passes the current certificate down to every chained class, each of which signs itself;
+        /// failures are wrapped with the message kept.
+        /// </summary>
+        protected virtual IXmlClass Assinar(IXmlClass xmlClass )
+        {
+           try
+           {
+                (ChainClassCollection)?.ToList()?.ForEach(chainClass=> { (chainClass)?.SetCertificado(Certificado); });
+           }
+           catch (Exception ex)
+           {
+
+                throw new ApplicationException($"Erro Ao Assinar Xml.\n{ex.Message}",ex);
+           }
+            return this;
+        }
+        public TXml SetCertificado<TXml>(X509Certificate2 certificado
+                                        ) where TXml : IXmlClass, new()
+            => (TXml)SetCertificado(certificado);
+        
+        
+        public IXmlClass SetCertificado(X509Certificate2 certificado
+                                        )
+        {
+            if (certificado == null)
+                throw new ApplicationException("Certificado Digital não informado.");
+
+            // Requires a live handle and a private key, because signing uses PrivateKey.
+            if ( (certificado.Handle == IntPtr.Zero) || (!certificado.HasPrivateKey))
+                throw new ApplicationException("Certificado Inválido.");
+
+
+            Certificado = certificado;
+            // Setting a certificate signs immediately, including all chained classes.
+            Assinar(this);
+
+            return this;
+        }
+
+
+        /// <summary>
+        /// Each chained class clears its own signature; the lambda's assignment only changes its
+        /// parameter.
+        /// </summary>
+        public virtual IXmlClass RemoverAssinatura()
+        {
+            (ChainClassCollection)?.ToList()?.ForEach(chainClass=>chainClass = (chainClass)?.RemoverAssinatura());
+
+            
+            return this;
+        }
+          
+
+
+
+
+        private static System.Xml.Serialization.XmlSerializerNamespaces defaultNamespace = new XmlSerializerNamespaces();
+        private static System.Xml.Serialization.XmlSerializerNamespaces emptyNamespace = new XmlSerializerNamespaces(new XmlQualifiedName[]
+        {
+            XmlQualifiedName.Empty
+        });
+
+        /// <summary>
+        /// True emits no xmlns declarations; false uses the type's namespace collected in
+        /// GetDocument.
+        /// </summary>
+        private static readonly Dictionary<bool, XmlSerializerNamespaces> dicNamespace = new Dictionary<bool, XmlSerializerNamespaces>() { { true, emptyNamespace }, { false, defaultNamespace } };
+    }
+}
