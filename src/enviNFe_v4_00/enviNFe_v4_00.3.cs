@@ -1,4 +1,5 @@
 namespace XmlSources.Classes.NFe.enviNFe_v4_00 {
+    using XmlSources.Classes.Infraestructure.Extensions;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

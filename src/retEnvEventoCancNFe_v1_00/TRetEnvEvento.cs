@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml.Serialization;
 using XmlSources.Classes.Bases;
-using XmlSources.Classes.Bases.Attributes;
 using XmlSources.Classes.Bases.Interfaces;
 
 namespace XmlSources.Classes.NFe.retEnvEventoCancNFe_v1_00

@@ -1,0 +1,9 @@
+namespace XmlSources.Classes.Bases
+{
+    /// <summary>
+    /// A fiscal note named in a reply.
+    /// </summary>
+    public class RetornoNotaFiscal
+    {
+    }
+}
