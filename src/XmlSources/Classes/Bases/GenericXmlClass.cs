@@ -279,16 +279,13 @@ namespace XmlSources.Classes.Bases
         
         
         
-       /// <summary>
-       /// The exception's parameter name receives the argument value, which is null or empty here.
-       /// </summary>
        public void SaveXmlOnFile(string filePath, string fileName)
         {
             if (string.IsNullOrEmpty(filePath))
-                throw new ArgumentNullException(filePath);
+                throw new ArgumentNullException(nameof(filePath));
 
             if (string.IsNullOrEmpty(fileName))
-                throw new ArgumentNullException(fileName);
+                throw new ArgumentNullException(nameof(fileName));
 
             SaveOnFile(filePath, fileName);
         }
@@ -307,10 +304,10 @@ namespace XmlSources.Classes.Bases
         private void SaveOnFile(string filePath, string fileName)
         {
             if (string.IsNullOrEmpty(filePath))
-                throw new ArgumentNullException(filePath);
+                throw new ArgumentNullException(nameof(filePath));
 
             if (string.IsNullOrEmpty(fileName))
-                throw new ArgumentNullException(fileName);
+                throw new ArgumentNullException(nameof(fileName));
 
             // Any extension given is replaced, e.g. "nota.txt" becomes "nota.xml".
             fileName = Path.GetFileNameWithoutExtension(fileName) + ".xml";
