@@ -10,7 +10,6 @@ var icms = new Envi.TNFeInfNFeDetImpostoICMSICMS00
     orig = Envi.Torig.Item0,
     CST = XmlSources.Classes.NFe.Interface.TNFeInfNFeDetImpostoICMSICMS00CST.Item00,
     modBC = XmlSources.Classes.NFe.Interface.TNFeInfNFeDetImpostoICMSICMS00ModBC.Item3,
-    modBCSpecified = true,
     vBC = "100.00",
     pICMS = "18.00",
     vICMS = "18.00",

@@ -22,39 +22,39 @@ namespace XmlSources.Tests
         /// </summary>
         public static TheoryData<IICMSNfe, string> Grupos => new TheoryData<IICMSNfe, string>
         {
-            { new Envi.TNFeInfNFeDetImpostoICMSICMS00 { orig = Envi.Torig.Item0, CST = I.TNFeInfNFeDetImpostoICMSICMS00CST.Item00, vBC = "100.00" }, "orig=0 CST=00 vBC=100.00" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMS00 { orig = Envi.Torig.Item0, CST = I.TNFeInfNFeDetImpostoICMSICMS00CST.Item00, vBC = "100.00" }, "orig=0 CST=00 modBC=0 vBC=100.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS02 { orig = Envi.Torig.Item1, CST = I.TNFeInfNFeDetImpostoICMSICMS02CST.Item02, qBCMono = "10.0000" }, "orig=1 CST=02 qBCMono=10.0000" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMS10 { orig = Envi.Torig.Item2, CST = I.TNFeInfNFeDetImpostoICMSICMS10CST.Item10, vBCST = "50.00" }, "orig=2 CST=10 vBCST=50.00" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMS10 { orig = Envi.Torig.Item2, CST = I.TNFeInfNFeDetImpostoICMSICMS10CST.Item10, vBCST = "50.00" }, "orig=2 CST=10 modBC=0 modBCST=0 vBCST=50.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS15 { orig = Envi.Torig.Item3, CST = Envi.TNFeInfNFeDetImpostoICMSICMS15CST.Item15, vICMSMono = "1.00", motRedAdRem = Envi.TNFeInfNFeDetImpostoICMSICMS15MotRedAdRem.Item9 }, "orig=3 CST=15 vICMSMono=1.00 motRedAdRem=9" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMS20 { orig = Envi.Torig.Item4, CST = Envi.TNFeInfNFeDetImpostoICMSICMS20CST.Item20, pRedBC = "10.00" }, "orig=4 CST=20 pRedBC=10.00" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMS30 { orig = Envi.Torig.Item5, CST = Envi.TNFeInfNFeDetImpostoICMSICMS30CST.Item30, vICMSST = "9.00" }, "orig=5 CST=30 vICMSST=9.00" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMS20 { orig = Envi.Torig.Item4, CST = Envi.TNFeInfNFeDetImpostoICMSICMS20CST.Item20, pRedBC = "10.00" }, "orig=4 CST=20 modBC=0 pRedBC=10.00" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMS30 { orig = Envi.Torig.Item5, CST = Envi.TNFeInfNFeDetImpostoICMSICMS30CST.Item30, vICMSST = "9.00" }, "orig=5 CST=30 modBCST=0 vICMSST=9.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS40 { orig = Envi.Torig.Item6, CST = I.TNFeInfNFeDetImpostoICMSICMS40CST.Item41, vICMSDeson = "2.00" }, "orig=6 CST=41 vICMSDeson=2.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS51 { orig = Envi.Torig.Item7, CST = I.TNFeInfNFeDetImpostoICMSICMS51CST.Item51, pDif = "33.33" }, "orig=7 CST=51 pDif=33.33" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS53 { orig = Envi.Torig.Item8, CST = I.TNFeInfNFeDetImpostoICMSICMS53CST.Item53, vICMSMonoDif = "3.00" }, "orig=8 CST=53 vICMSMonoDif=3.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS60 { orig = Envi.Torig.Item0, CST = Envi.TNFeInfNFeDetImpostoICMSICMS60CST.Item60, vBCSTRet = "20.00" }, "orig=0 CST=60 vBCSTRet=20.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMS61 { orig = Envi.Torig.Item1, CST = Envi.TNFeInfNFeDetImpostoICMSICMS61CST.Item61, qBCMonoRet = "5.0000" }, "orig=1 CST=61 qBCMonoRet=5.0000" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMS70 { orig = Envi.Torig.Item2, CST = Envi.TNFeInfNFeDetImpostoICMSICMS70CST.Item70, vBCST = "70.00" }, "orig=2 CST=70 vBCST=70.00" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMS70 { orig = Envi.Torig.Item2, CST = Envi.TNFeInfNFeDetImpostoICMSICMS70CST.Item70, vBCST = "70.00" }, "orig=2 CST=70 modBC=0 modBCST=0 vBCST=70.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMSSN102 { orig = Envi.Torig.Item3, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item300 }, "orig=3 CSOSN=300" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMSSN201 { orig = Envi.Torig.Item4, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN201CSOSN.Item201, pCredSN = "1.25" }, "orig=4 CSOSN=201 pCredSN=1.25" },
-            { new Envi.TNFeInfNFeDetImpostoICMSICMSSN202 { orig = Envi.Torig.Item5, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item203, vFCPST = "0.50" }, "orig=5 CSOSN=203 vFCPST=0.50" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMSSN201 { orig = Envi.Torig.Item4, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN201CSOSN.Item201, pCredSN = "1.25" }, "orig=4 CSOSN=201 modBCST=0 pCredSN=1.25" },
+            { new Envi.TNFeInfNFeDetImpostoICMSICMSSN202 { orig = Envi.Torig.Item5, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item203, vFCPST = "0.50" }, "orig=5 CSOSN=203 modBCST=0 vFCPST=0.50" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMSSN500 { orig = Envi.Torig.Item6, CSOSN = Envi.TNFeInfNFeDetImpostoICMSICMSSN500CSOSN.Item500, vICMSSTRet = "4.00" }, "orig=6 CSOSN=500 vICMSSTRet=4.00" },
             { new Envi.TNFeInfNFeDetImpostoICMSICMSST { orig = Envi.Torig.Item7, CST = Envi.TNFeInfNFeDetImpostoICMSICMSSTCST.Item60, vBCSTDest = "15.00" }, "orig=7 CST=60 vBCSTDest=15.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS02 { orig = Proc.Torig.Item8, CST = I.TNFeInfNFeDetImpostoICMSICMS02CST.Item02, adRemICMS = "1.2345" }, "orig=8 CST=02 adRemICMS=1.2345" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMS10 { orig = Proc.Torig.Item0, CST = I.TNFeInfNFeDetImpostoICMSICMS10CST.Item10, pICMSST = "18.00" }, "orig=0 CST=10 pICMSST=18.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMS10 { orig = Proc.Torig.Item0, CST = I.TNFeInfNFeDetImpostoICMSICMS10CST.Item10, modBC = I.TNFeInfNFeDetImpostoICMSICMS10ModBC.Item2, modBCST = I.TNFeInfNFeDetImpostoICMSICMS10ModBCST.Item5, pICMSST = "18.00" }, "orig=0 CST=10 modBC=2 modBCST=5 pICMSST=18.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS15 { orig = Proc.Torig.Item1, CST = I.TNFeInfNFeDetImpostoICMSICMS15CST.Item15, pRedAdRem = "5.00" }, "orig=1 CST=15 pRedAdRem=5.00 motRedAdRem=1" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMS20 { orig = Proc.Torig.Item2, CST = Proc.TNFeInfNFeDetImpostoICMSICMS20CST.Item20, vICMS = "7.00" }, "orig=2 CST=20 vICMS=7.00" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMS30 { orig = Proc.Torig.Item3, CST = Proc.TNFeInfNFeDetImpostoICMSICMS30CST.Item30, pMVAST = "40.00" }, "orig=3 CST=30 pMVAST=40.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMS20 { orig = Proc.Torig.Item2, CST = Proc.TNFeInfNFeDetImpostoICMSICMS20CST.Item20, vICMS = "7.00" }, "orig=2 CST=20 modBC=0 vICMS=7.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMS30 { orig = Proc.Torig.Item3, CST = Proc.TNFeInfNFeDetImpostoICMSICMS30CST.Item30, pMVAST = "40.00" }, "orig=3 CST=30 modBCST=0 pMVAST=40.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS40 { orig = Proc.Torig.Item4, CST = Proc.TNFeInfNFeDetImpostoICMSICMS40CST.Item50, motDesICMS = "9" }, "orig=4 CST=50 motDesICMS=9" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS51 { orig = Proc.Torig.Item5, CST = I.TNFeInfNFeDetImpostoICMSICMS51CST.Item51, vICMSOp = "12.00" }, "orig=5 CST=51 vICMSOp=12.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS53 { orig = Proc.Torig.Item6, CST = I.TNFeInfNFeDetImpostoICMSICMS53CST.Item53, qBCMonoDif = "2.0000" }, "orig=6 CST=53 qBCMonoDif=2.0000" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS60 { orig = Proc.Torig.Item7, CST = I.TNFeInfNFeDetImpostoICMSICMS60CST.Item60, vICMSEfet = "8.00" }, "orig=7 CST=60 vICMSEfet=8.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS61 { orig = Proc.Torig.Item8, CST = Proc.TNFeInfNFeDetImpostoICMSICMS61CST.Item61, vICMSMonoRet = "6.00" }, "orig=8 CST=61 vICMSMonoRet=6.00" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMS70 { orig = Proc.Torig.Item0, CST = Proc.TNFeInfNFeDetImpostoICMSICMS70CST.Item70, vICMSSTDeson = "1.00" }, "orig=0 CST=70 vICMSSTDeson=1.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMS70 { orig = Proc.Torig.Item0, CST = Proc.TNFeInfNFeDetImpostoICMSICMS70CST.Item70, vICMSSTDeson = "1.00" }, "orig=0 CST=70 modBC=0 modBCST=0 vICMSSTDeson=1.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMS90 { orig = Proc.Torig.Item1, CST = Proc.TNFeInfNFeDetImpostoICMSICMS90CST.Item90, vFCP = "2.00" }, "orig=1 CST=90 vFCP=2.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMSSN101 { orig = Proc.Torig.Item2, CSOSN = Proc.TNFeInfNFeDetImpostoICMSICMSSN101CSOSN.Item101, vCredICMSSN = "3.00" }, "orig=2 CSOSN=101 vCredICMSSN=3.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMSSN102 { orig = Proc.Torig.Item3, CSOSN = Proc.TNFeInfNFeDetImpostoICMSICMSSN102CSOSN.Item102 }, "orig=3 CSOSN=102" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMSSN201 { orig = Proc.Torig.Item4, CSOSN = I.TNFeInfNFeDetImpostoICMSICMSSN201CSOSN.Item201, vBCFCPST = "10.00" }, "orig=4 CSOSN=201 vBCFCPST=10.00" },
-            { new Proc.TNFeInfNFeDetImpostoICMSICMSSN202 { orig = Proc.Torig.Item5, CSOSN = I.TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item202, pRedBCST = "20.00" }, "orig=5 CSOSN=202 pRedBCST=20.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMSSN201 { orig = Proc.Torig.Item4, CSOSN = I.TNFeInfNFeDetImpostoICMSICMSSN201CSOSN.Item201, modBCST = I.TNFeInfNFeDetImpostoICMSICMSSN201ModBCST.Item4, vBCFCPST = "10.00" }, "orig=4 CSOSN=201 modBCST=4 vBCFCPST=10.00" },
+            { new Proc.TNFeInfNFeDetImpostoICMSICMSSN202 { orig = Proc.Torig.Item5, CSOSN = I.TNFeInfNFeDetImpostoICMSICMSSN202CSOSN.Item202, modBCST = I.TNFeInfNFeDetImpostoICMSICMSSN202ModBCST.Item6, pRedBCST = "20.00" }, "orig=5 CSOSN=202 modBCST=6 pRedBCST=20.00" },
             { new Proc.TNFeInfNFeDetImpostoICMSICMSSN500 { orig = Proc.Torig.Item6, CSOSN = I.TNFeInfNFeDetImpostoICMSICMSSN500CSOSN.Item500, pST = "18.00" }, "orig=6 CSOSN=500 pST=18.00" },
         };
 
@@ -69,7 +69,6 @@ namespace XmlSources.Tests
                 orig = Envi.Torig.Item0,
                 CST = TNFeInfNFeDetImpostoICMSICMS00CST.Item00,
                 modBC = TNFeInfNFeDetImpostoICMSICMS00ModBC.Item3,
-                modBCSpecified = true,
                 vBC = "100.00",
                 pICMS = "18.00",
                 vICMS = "18.00",
@@ -158,6 +157,7 @@ namespace XmlSources.Tests
             Assert.Null(icms.vBCSTRet);
             Assert.Null(icms.UFST);
             Assert.Null(icms.motDesICMS);
+            Assert.StartsWith("orig=0 CST=10 modBC=1 vBC=100.00 modBCST=6 pMVAST=40.00", Elementos(grupo.Xml));
         }
 
         [Fact]

@@ -74,7 +74,7 @@ namespace XmlSources.Tests
                 {
                     versao = "1.00",
                     descEvento = "Carta de Correcao",
-                    xCorrecao = "Correcao do endereco do destinatario.",
+                    xCorrecao = "Onde se le <Rua A> leia-se Rua B.",
                 },
             },
         };
@@ -105,6 +105,7 @@ namespace XmlSources.Tests
             Assert.Equal("#" + Id, referencia.Uri);
             Assert.Equal(Convert.ToBase64String(referencia.DigestValue), evento.DigestValue);
             Assert.NotNull(evento.Signature);
+            Assert.Equal("Onde se le <Rua A> leia-se Rua B.", GenericXmlClass.BuildThroughXml<TEvento>(evento.XmlAssinado).infEvento.detEvento.xCorrecao);
 
             evento.RemoverAssinatura();
 

@@ -20,7 +20,6 @@ namespace XmlSources.Classes.NFe.Interface
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("pCOFINS", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("qBCProd", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vCOFINS", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("vAliqProd", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("vBC", typeof(string))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]

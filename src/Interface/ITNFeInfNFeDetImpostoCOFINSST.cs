@@ -16,9 +16,9 @@ namespace XmlSources.Classes.NFe.Interface
         /// the same length.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("pCOFINS", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("qBCProdRet", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vAliqProdRet", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vBCRet", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("qBCProd", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("vAliqProd", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("vBC", typeof(string))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
         string[] Items { get; set; }
 

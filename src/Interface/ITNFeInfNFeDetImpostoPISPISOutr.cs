@@ -20,7 +20,6 @@ namespace XmlSources.Classes.NFe.Interface
         [System.Xml.Serialization.XmlElementAttribute("pPIS", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("qBCProd", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("vAliqProd", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vPIS", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("vBC", typeof(string))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
         string[] Items { get; set; }

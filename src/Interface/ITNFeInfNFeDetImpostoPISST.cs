@@ -15,9 +15,9 @@ namespace XmlSources.Classes.NFe.Interface
         /// Each entry here takes its element name from ItemsElementName at the same index.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("pPIS", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("qBCProdRet", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vAliqProdRet", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("vBCRet", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("qBCProd", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("vAliqProd", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("vBC", typeof(string))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
         string[] Items { get; set; }
 

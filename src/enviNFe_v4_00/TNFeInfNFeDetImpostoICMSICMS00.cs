@@ -230,7 +230,7 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSpecified { get; set; }
+        public bool modBCSpecified { get; set; } = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool modBCSTSpecified { get; set; }

@@ -216,10 +216,10 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSpecified { get; set; }
+        public bool modBCSpecified { get; set; } = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSTSpecified { get; set; }
+        public bool modBCSTSpecified { get; set; } = true;
 
         public Torig orig
         {

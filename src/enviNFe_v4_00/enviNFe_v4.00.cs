@@ -790,7 +790,7 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00 {
         public bool modBCSTSpecified {
             get;
             set;
-        }
+        } = true;
 
         /// <remarks/>
         XmlSources.Classes.NFe.Interface.TNFeInfNFeDetImpostoICMSICMSSN201ModBCST XmlSources.Classes.NFe.Interface.ITNFeInfNFeDetImpostoICMSICMSSN201.modBCST
@@ -1301,7 +1301,7 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00 {
         public bool modBCSTSpecified {
             get;
             set;
-        }
+        } = true;
 
         /// <remarks/>
         XmlSources.Classes.NFe.Interface.TNFeInfNFeDetImpostoICMSICMSSN202ModBCST XmlSources.Classes.NFe.Interface.ITNFeInfNFeDetImpostoICMSICMSSN202.modBCST

@@ -371,12 +371,12 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool modBCSpecified {
             get; set;
-        }
+        } = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool modBCSTSpecified {
             get; set;
-        }
+        } = true;
 
         public Torig orig {
             get {

@@ -1172,7 +1172,7 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00 {
         public bool modBCSpecified {
             get;
             set;
-        }
+        } = true;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -1730,7 +1730,7 @@ namespace XmlSources.Classes.NFe.enviNFe_v4_00 {
         public bool modBCSTSpecified {
             get;
             set;
-        }
+        } = true;
         
         /// <remarks/>
         public Torig orig {

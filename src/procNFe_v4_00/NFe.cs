@@ -37,7 +37,7 @@ namespace XmlSources.Classes.NFe.procNFe_v4_00
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSpecified {get; set;}
+        public bool modBCSpecified {get; set;} = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool modBCSTSpecified {get; set;}
@@ -257,7 +257,7 @@ namespace XmlSources.Classes.NFe.procNFe_v4_00
         public bool modBCSpecified {get; set;}
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSTSpecified {get; set;}
+        public bool modBCSTSpecified {get; set;} = true;
 
         /// <remarks/>
         public Torig orig {

@@ -57,10 +57,10 @@ namespace XmlSources.Classes.NFe.procNFe_v4_00 {
         private string motDesICMSSTField;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSpecified { get; set; }
+        public bool modBCSpecified { get; set; } = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool modBCSTSpecified { get; set; }
+        public bool modBCSTSpecified { get; set; } = true;
 
         public Torig orig {
             get {

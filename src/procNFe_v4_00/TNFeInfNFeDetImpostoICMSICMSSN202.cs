@@ -19,7 +19,7 @@ namespace XmlSources.Classes.NFe.procNFe_v4_00
         public bool modBCSpecified { get; set; }
 
         [XmlIgnore]
-        public bool modBCSTSpecified { get; set; }
+        public bool modBCSTSpecified { get; set; } = true;
 
         public Torig orig { get; set; }
 

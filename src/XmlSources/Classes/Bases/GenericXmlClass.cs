@@ -96,18 +96,21 @@ namespace XmlSources.Classes.Bases
              
             Type typeThis = GetType();
             XmlSerializer xszwithSME = new XmlSerializer(typeThis);
-            // Adds to a shared static namespace set on every call, so the default namespace comes
-            // from whichever type serialized last.
-            defaultNamespace.Add("", ((System.Xml.Serialization.XmlTypeAttribute)System.Linq.Enumerable.FirstOrDefault(typeThis.GetCustomAttributes(true).Where(x => x is System.Xml.Serialization.XmlTypeAttribute)))?.Namespace);
-
             string      xmlAsString;
-            StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
-            // Indentation, no declaration and empty namespaces apply only to non-root classes
-            // asked with settings; roots always use the defaults.
-            bool withSettings_and_IsNotRoolClass = ( (!RootClass) && withSettings);
-            XmlWriter w = System.Xml.XmlWriter.Create(varSW, dicSettings[withSettings_and_IsNotRoolClass]);
-            xszwithSME.Serialize(w, this, dicNamespace[withSettings_and_IsNotRoolClass]);
-            xmlAsString    = varSW.ToString();
+            // Sets this type's namespace as the default of a shared static set; the lock keeps
+            // another thread from changing it before this call serializes.
+            lock (defaultNamespace)
+            {
+                defaultNamespace.Add("", ((System.Xml.Serialization.XmlTypeAttribute)System.Linq.Enumerable.FirstOrDefault(typeThis.GetCustomAttributes(true).Where(x => x is System.Xml.Serialization.XmlTypeAttribute)))?.Namespace);
+
+                StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
+                // Indentation, no declaration and empty namespaces apply only to non-root classes
+                // asked with settings; roots always use the defaults.
+                bool withSettings_and_IsNotRoolClass = ( (!RootClass) && withSettings);
+                XmlWriter w = System.Xml.XmlWriter.Create(varSW, dicSettings[withSettings_and_IsNotRoolClass]);
+                xszwithSME.Serialize(w, this, dicNamespace[withSettings_and_IsNotRoolClass]);
+                xmlAsString    = varSW.ToString();
+            }
 
             var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
 
@@ -125,10 +128,7 @@ namespace XmlSources.Classes.Bases
         => GetDocument(false);
 
        
-        /// <summary>
-        /// Undoes escaping of angle brackets, so text content holding markup comes out as raw tags.
-        /// </summary>
-        public virtual string Xml             => XmlDocument.OuterXml      .Replace("&lt;", "<").Replace("&gt;", ">");
+        public virtual string Xml             => XmlDocument.OuterXml;
         public virtual byte[] ByteXML         => Encoding.UTF8.GetBytes(Xml);
 
         public  virtual string XmlIdentado
@@ -150,14 +150,14 @@ namespace XmlSources.Classes.Bases
                     XmlDocument.Save(writer);
                 }
 
-                return varSW.ToString().Replace("&lt;", "<").Replace("&gt;", ">");
+                return varSW.ToString();
             }
         }
         
         protected string  Xml_WithoutDeclarationXml 
-        => XmlDocument_WithoutDeclarationXml  .OuterXml .Replace("&lt;", "<").Replace("&gt;", ">");
+        => XmlDocument_WithoutDeclarationXml  .OuterXml;
         public virtual string XmlAssinado          
-        => XmlDocumentAssinado                .OuterXml .Replace("&lt;", "<").Replace("&gt;", ">");
+        => XmlDocumentAssinado                .OuterXml;
 
         [XmlIgnore]
         public string XmlOriginal { get; set; } = string.Empty;
