@@ -95,27 +95,27 @@ namespace XmlSources.Classes.Bases
         {
              
             Type typeThis = GetType();
-            XmlSerializer xszwithSME = new XmlSerializer(typeThis);
+            XmlSerializer serializer = new XmlSerializer(typeThis);
             string      xmlAsString;
             // Sets this type's namespace as the default of a shared static set; the lock keeps
             // another thread from changing it before this call serializes.
             lock (defaultNamespace)
             {
-                defaultNamespace.Add("", ((System.Xml.Serialization.XmlTypeAttribute)System.Linq.Enumerable.FirstOrDefault(typeThis.GetCustomAttributes(true).Where(x => x is System.Xml.Serialization.XmlTypeAttribute)))?.Namespace);
+                defaultNamespace.Add("", typeThis.GetCustomAttributes(true).OfType<XmlTypeAttribute>().FirstOrDefault()?.Namespace);
 
-                StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
+                StringWriter stringWriter = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
                 // Indentation, no declaration and empty namespaces apply only to non-root classes
                 // asked with settings; roots always use the defaults.
-                bool withSettings_and_IsNotRoolClass = ( (!RootClass) && withSettings);
-                XmlWriter w = System.Xml.XmlWriter.Create(varSW, dicSettings[withSettings_and_IsNotRoolClass]);
-                xszwithSME.Serialize(w, this, dicNamespace[withSettings_and_IsNotRoolClass]);
-                xmlAsString    = varSW.ToString();
+                bool withSettingsAndNotRootClass = !RootClass && withSettings;
+                XmlWriter writer = System.Xml.XmlWriter.Create(stringWriter, dicSettings[withSettingsAndNotRootClass]);
+                serializer.Serialize(writer, this, dicNamespace[withSettingsAndNotRootClass]);
+                xmlAsString    = stringWriter.ToString();
             }
 
-            var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
+            var xmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = PRESERVE_WHITESPACE };
 
-            _XmlDocument.LoadXml(Replace(xmlAsString.ToString()));
-            return _XmlDocument;
+            xmlDocument.LoadXml(Replace(xmlAsString));
+            return xmlDocument;
 
         }
         
@@ -135,7 +135,7 @@ namespace XmlSources.Classes.Bases
         {
             get
             {
-                StringWriter varSW = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
+                StringWriter stringWriter = new XmlSources.Classes.Infraestructure.StringWriterWithEncoding(Infraestructure.UpperCaseUTF8Encoding.UpperCaseUTF8);
 
                 XmlWriterSettings settings = new XmlWriterSettings
                 { 
@@ -145,12 +145,12 @@ namespace XmlSources.Classes.Bases
                   , NewLineHandling   = NewLineHandling.Replace
                 };
 
-                using (XmlWriter writer = XmlWriter.Create(varSW, settings))
+                using (XmlWriter writer = XmlWriter.Create(stringWriter, settings))
                 {
                     XmlDocument.Save(writer);
                 }
 
-                return varSW.ToString();
+                return stringWriter.ToString();
             }
         }
         
@@ -174,18 +174,18 @@ namespace XmlSources.Classes.Bases
                 string digestMethod = "http://www.w3.org/2000/09/xmldsig#sha1";
                 string signatureMethod = "http://www.w3.org/2000/09/xmldsig#rsa-sha1";
 
-                var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
+                var xmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = PRESERVE_WHITESPACE };
 
-                _XmlDocument.LoadXml(XmlOriginal);
+                xmlDocument.LoadXml(XmlOriginal);
 
-                var signedXml = new SignedXml(_XmlDocument) { SigningKey = Certificado.PrivateKey };
+                var signedXml = new SignedXml(xmlDocument) { SigningKey = Certificado.PrivateKey };
 
                 signedXml.SignedInfo.SignatureMethod = signatureMethod;
-                var activeclass = ChainClassCollection?.FirstOrDefault();
-                var tagRefId    = activeclass
+                var activeClass = ChainClassCollection?.FirstOrDefault();
+                var tagRefId    = activeClass
                                 ?.GetType()
                                 ?.GetProperty("Id")
-                                ?.GetValue(activeclass)
+                                ?.GetValue(activeClass)
                                 ?.ToString();
 
                 // Without a chain class or Id, the URI stays null and the reference has no target.
@@ -197,11 +197,9 @@ namespace XmlSources.Classes.Bases
                     Uri = tagRefId, DigestMethod = digestMethod,
                 };
 
-                var signChild = new XmlDsigEnvelopedSignatureTransform();
-                reference.AddTransform(signChild);
+                reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
 
-                var c14nTransformChild = new XmlDsigC14NTransform();
-                reference.AddTransform(c14nTransformChild);
+                reference.AddTransform(new XmlDsigC14NTransform());
 
 
 
@@ -219,9 +217,9 @@ namespace XmlSources.Classes.Bases
                 var xmlElement = signedXml.GetXml();
 
 
-                _XmlDocument.DocumentElement.AppendChild(_XmlDocument.ImportNode(xmlElement, true));
+                xmlDocument.DocumentElement.AppendChild(xmlDocument.ImportNode(xmlElement, true));
  
-                return _XmlDocument.OuterXml;
+                return xmlDocument.OuterXml;
 
 
             }
@@ -328,7 +326,7 @@ namespace XmlSources.Classes.Bases
         {
            try
            {
-                (ChainClassCollection)?.ToList()?.ForEach(chainClass=> { (chainClass)?.SetCertificado(Certificado); });
+                ChainClassCollection?.ToList().ForEach(chainClass => chainClass?.SetCertificado(Certificado));
            }
            catch (Exception ex)
            {
@@ -362,12 +360,11 @@ namespace XmlSources.Classes.Bases
 
 
         /// <summary>
-        /// Each chained class clears its own signature; the lambda's assignment only changes its
-        /// parameter.
+        /// Each chained class clears its own signature.
         /// </summary>
         public virtual IXmlClass RemoverAssinatura()
         {
-            (ChainClassCollection)?.ToList()?.ForEach(chainClass=>chainClass = (chainClass)?.RemoverAssinatura());
+            ChainClassCollection?.ToList().ForEach(chainClass => chainClass?.RemoverAssinatura());
 
             
             return this;
