@@ -60,7 +60,7 @@ namespace XmlSources.Classes.NFe.envCCe_v1_00
             }
         }
 
-        public override TipoEmissao TipoEmissao => (TipoEmissao)((infEvento?.tpAmb == TAmb.Item2 ? TipoEmissao.Homologacao : TipoEmissao.Producao) | TipoEmissao.NFe);
+        public override TipoEmissao TipoEmissao => (infEvento?.tpAmb == TAmb.Item2 ? TipoEmissao.Homologacao : TipoEmissao.Producao) | TipoEmissao.NFe;
 
         protected override IXmlClass[] ChainClassCollection =>
             new GenericXmlClass[]

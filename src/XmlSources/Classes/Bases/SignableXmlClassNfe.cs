@@ -50,15 +50,15 @@ namespace XmlSources.Classes.Bases
             // A null certificate throws only after the Id and Signature properties were found.
             Certificado = certificado ?? throw new ArgumentNullException(nameof(certificado));
 
-            var _XmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = false };
+            var xmlDocument = new System.Xml.XmlDocument() { PreserveWhitespace = PRESERVE_WHITESPACE };
 
             // Clears any previous signature before serializing, so the old Signature element is
             // not part of the signed content.
             prop_Signature.SetValue(this,null);
 
-            _XmlDocument.LoadXml(Replace(Xml_WithoutDeclarationXml));
+            xmlDocument.LoadXml(Replace(Xml_WithoutDeclarationXml));
 
-            var signedXml = new SignedXml(_XmlDocument) { SigningKey = Certificado.PrivateKey };
+            var signedXml = new SignedXml(xmlDocument) { SigningKey = Certificado.PrivateKey };
 
            
  
@@ -77,11 +77,9 @@ namespace XmlSources.Classes.Bases
 
             // The enveloped transform drops the Signature element from the digest, so adding it
             // afterwards does not change the digest.
-            var signChild = new System.Security.Cryptography.Xml.XmlDsigEnvelopedSignatureTransform();
-            reference.AddTransform(signChild);
+            reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
 
-            var c14nTransformChild = new XmlDsigC14NTransform();
-            reference.AddTransform(c14nTransformChild);
+            reference.AddTransform(new XmlDsigC14NTransform());
 
 
             // ADICIONA UMA REFERENCIA A ASSINATURA... QUE SERA ASSINADA.
@@ -109,14 +107,11 @@ namespace XmlSources.Classes.Bases
 
             // DESERIALIZANDO O XML ASSINADO E ADICIONANDO A PROPROPRIEDADE SIGNATURE A CLASSE GENERICA (QUE SERA NOSSO RETONRO ASSINADO)
          
-                TSignatureType genericObjectResult;
-                
-            genericObjectResult = default(TSignatureType);
-            XmlSerializer xmlSerializer;
+            TSignatureType genericObjectResult;
 
             using (TextReader xmlReader = new StringReader(xmlElement.OuterXml))
             {
-                xmlSerializer = new XmlSerializer(typeof(TSignatureType));
+                var xmlSerializer = new XmlSerializer(typeof(TSignatureType));
 
                 genericObjectResult = (TSignatureType)xmlSerializer.Deserialize(xmlReader);
             }

@@ -39,24 +39,24 @@ namespace XmlSources.Classes.Bases
             // ignored for the reference.
             IXmlClass dependentClass = ChainClassCollection!.FirstOrDefault();
 
-            PropertyInfo dependentKey = dependentClass!.GetType().GetProperty("Id"); //Obtem as propriedades da classe
-            PropertyInfo thisKey = this.GetType().GetProperty("Signature"); //Obtem as propriedades da classe
-            if ((dependentKey is null))
+            PropertyInfo idProperty = dependentClass!.GetType().GetProperty("Id"); //Obtem as propriedades da classe
+            PropertyInfo signatureProperty = this.GetType().GetProperty("Signature"); //Obtem as propriedades da classe
+            if (idProperty is null)
                 throw new System.ApplicationException(
                     "Classe do tipo SignableXmlClass não contém propriedade ID em sua classe dependente. A mesma não poderá ser assinada.");
 
-            if ((thisKey is null))
+            if (signatureProperty is null)
                 throw new System.ApplicationException(
                     "Classe do tipo SignableXmlClass não contém propriedade Signature. A mesma não poderá ser assinada.");
 
             this.Certificado = certificado ?? throw new System.ArgumentNullException(nameof(certificado));
             XmlDocument xmlToSign = new XmlDocument()
             {
-                PreserveWhitespace = false
+                PreserveWhitespace = PRESERVE_WHITESPACE
             };
 
             //Necessário zerar a assinatura para gerar uma nova caso haja a tentativa de reassinatura
-            thisKey.SetValue(this, null, null);
+            signatureProperty.SetValue(this, null, null);
             // The document is loaded only after Signature was cleared, so a previous signature is
             // never serialized into the content being re-signed.
             xmlToSign.LoadXml(this.Replace(Xml_WithoutDeclarationXml));
@@ -76,10 +76,8 @@ namespace XmlSources.Classes.Bases
             };
             // The enveloped transform must come before canonicalization so the signature element
             // is excluded from its own digest.
-            XmlDsigEnvelopedSignatureTransform transformEnvelop = new XmlDsigEnvelopedSignatureTransform();
-            reference.AddTransform(transformEnvelop);
-            XmlDsigC14NTransform transform = new XmlDsigC14NTransform();
-            reference.AddTransform(transform);
+            reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+            reference.AddTransform(new XmlDsigC14NTransform());
             //ds: SignedInfo
             signXml.AddReference(reference);
             KeyInfo keyInfo = new KeyInfo();
@@ -95,29 +93,25 @@ namespace XmlSources.Classes.Bases
 #pragma warning disable CA1062 // Os argumentos de método public devem ser validados para nulo
             // The signature element is round-tripped through XmlSerializer, so TSignatureType must
             // map to the XML-DSig Signature element or deserialization fails.
-            TSignatureType? signature = default(TSignatureType);
+            TSignatureType? signature;
             using (System.IO.TextReader sr = new System.IO.StringReader(xmlDigitalSignature.OuterXml))
             {
                 var serializer = new XmlSerializer(typeof(TSignatureType));
                 signature = (TSignatureType)serializer.Deserialize(sr);
             }
-            thisKey.SetValue(this, signature, null);
+            signatureProperty.SetValue(this, signature, null);
 
             //Pega o valor de DigestValue
-            var tmpList = (this as dynamic).Signature?.SignedInfo?.Reference;
+            var signedReference = (this as dynamic).Signature?.SignedInfo?.Reference;
             // Reference may be a single object or an array; with an array only the first
             // reference's digest is kept.
-            if (!(tmpList is System.Array))
+            if (signedReference is System.Array)
             {
-                tmpList = (this as dynamic).Signature?.SignedInfo?.Reference;
-            }
-            else
-            {
-                tmpList = (this as dynamic).Signature?.SignedInfo?.Reference[0];
+                signedReference = signedReference[0];
             }
             // DigestValue is expected as bytes; a missing reference leaves a null argument here,
             // which Convert.ToBase64String rejects.
-            this.DigestValue = Convert.ToBase64String(tmpList?.DigestValue);
+            this.DigestValue = Convert.ToBase64String(signedReference?.DigestValue);
             return this;
         }
 
@@ -131,8 +125,8 @@ namespace XmlSources.Classes.Bases
             // happens.
             base.RemoverAssinatura();
 #pragma warning disable CA1062 // Os argumentos de método public devem ser validados para nulo
-            PropertyInfo propKey = this.GetType().GetProperty("Signature");
-            propKey?.SetValue(this, null);
+            PropertyInfo signatureProperty = this.GetType().GetProperty("Signature");
+            signatureProperty?.SetValue(this, null);
 #pragma warning restore CA1062 // Os argumentos de método public devem ser validados para nulo
             return this;
         }
